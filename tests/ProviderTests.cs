@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Configuration.Provider;
-using ProviderManager;
 using Xunit;
 
 namespace ProviderManager.Tests
