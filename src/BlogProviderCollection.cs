@@ -26,9 +26,6 @@ namespace ProviderManager
             //检测blogProvider是否为null
             if (null == blogProvider)
                 throw new Exception("BlogProvider is Null");
-            //检测blogProvider是否为null
-            if (blogProvider == null)
-                throw new Exception("blogProvider 类型无效");
             // The base collection throws if another provider with the same name is already
             // present.
             base.Add(blogProvider);
