@@ -30,14 +30,14 @@ namespace ProviderManager
             if (null == _blogProvider)
             {
                 //得到配置文件中节节为 BlogProvider的节
-                BlogProviderConfigureSection provider = (BlogProviderConfigureSection)ConfigurationManager.GetSection("BlogProvider");
+                BlogProviderConfigureSection section = (BlogProviderConfigureSection)ConfigurationManager.GetSection("BlogProvider");
                 //创建提供程序集合，然后通过ProvidersHelper类初始化这些提供程序
                 _blogProviderCollection = new BlogProviderCollection();
                 //通过ProvidersHelper辅助类加载节为BlogProvider 下的 <Providers>元素下的提供程序
-                ProvidersHelper.InstantiateProviders(provider.Providers,
+                ProvidersHelper.InstantiateProviders(section.Providers,
                                 _blogProviderCollection,typeof(BlogProvider));
                 //设置_blogProvider为配置文件中指定的默认提供程序
-                _blogProvider = _blogProviderCollection[provider.DefaultDbProvider];
+                _blogProvider = _blogProviderCollection[section.DefaultDbProvider];
 
             }
         }
